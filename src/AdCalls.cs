@@ -12,6 +12,7 @@ public class AdCalls : MonoBehaviour
 
     public static void InitializeAdmobInterstitial()
     {
+        interstitial?.Destroy();
         interstitial = new InterstitialAd(AMInterstitialLoc);
         interstitial.LoadAd(createAdRequest());
     }

@@ -43,6 +43,7 @@ namespace GoogleMobileAds.Api
         private bool loaded;
         public InterstitialAd(string adUnitId) { this.adUnitId = adUnitId; }
         public void LoadAd(AdRequest request) { loaded = true; }
+        public void Destroy() { }
         // An interstitial shows once; the next one must be loaded anew.
         public void Show()
         {
